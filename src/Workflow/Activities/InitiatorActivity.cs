@@ -1,0 +1,6 @@
+namespace MIBERA.Workflow.Activities {
+    using System.Workflow.ComponentModel;
+
+    public class InitiatorActivity : Activity {
+    }
+}

@@ -1,0 +1,10 @@
+namespace MIBERA.Workflow.Activities {
+    using System.Workflow.Activities;
+    using MIBERA.Workflow.DocumentBase;
+
+    public class RejectDocumentActivity : HandleExternalEventActivity {
+        public string ActionTitle { get; set; }
+
+        public IDocument Document { get; set; }
+    }
+}

@@ -1,0 +1,5 @@
+namespace MIBERA.Workflow.DocumentBase {
+    public enum Category {
+        Category1
+    }
+}
