@@ -5,6 +5,7 @@ namespace System.Workflow.Activities.Rules {
     using System;
     using System.Globalization;
     using System.Linq;
+    using System.Reflection;
     using System.Workflow.ComponentModel;
     using System.Xml.Linq;
 
@@ -45,7 +46,7 @@ namespace System.Workflow.Activities.Rules {
                     XElement method = RuleConditionReference.Property(expression, "Method");
                     Type type = Type.GetType((string)RuleConditionReference.Property(method, "TargetObject").Attribute("Type"), true);
                     object[] arguments = expression.Element(expression.Name + ".Parameters").Elements().Select(parameter => RuleConditionReference.Evaluate(parameter, root)).ToArray();
-                    return type.GetMethod((string)method.Attribute("MethodName"), arguments.Select(argument => argument.GetType()).ToArray()).Invoke(null, arguments);
+                    return type.GetMethod((string)method.Attribute("MethodName"), arguments.Select(argument => argument.GetType()).ToArray()).Invoke(null, BindingFlags.DoNotWrapExceptions, null, arguments, null);
                 case "CodeBinaryOperatorExpression":
                     object left = RuleConditionReference.Evaluate(RuleConditionReference.Property(expression, "Left"), root);
                     object right = RuleConditionReference.Evaluate(RuleConditionReference.Property(expression, "Right"), root);

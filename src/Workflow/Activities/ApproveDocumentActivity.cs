@@ -1,4 +1,5 @@
 namespace MIBERA.Workflow.Activities {
+    using System;
     using System.Workflow.Activities;
     using MIBERA.Workflow.DocumentBase;
 
@@ -6,5 +7,9 @@ namespace MIBERA.Workflow.Activities {
         public string ActionTitle { get; set; }
 
         public IDocument Document { get; set; }
+
+        protected override void OnInvoked(EventArgs e) {
+            this.Document = ((DocumentEventArgs)e).Document;
+        }
     }
 }

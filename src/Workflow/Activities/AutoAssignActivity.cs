@@ -1,5 +1,6 @@
 namespace MIBERA.Workflow.Activities {
     using System.Workflow.ComponentModel;
+    using MIBERA.Workflow.DocumentBase;
 
     public class AutoAssignActivity : Activity {
         public static DependencyProperty EmployeeUserNameProperty = DependencyProperty.Register("EmployeeUserName", typeof(string), typeof(AutoAssignActivity));
@@ -16,5 +17,12 @@ namespace MIBERA.Workflow.Activities {
         public string ManagerUserName { get; set; }
 
         public bool AllowEditOnForm { get; set; }
+
+        protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
+            IDocument document = (IDocument)WorkflowRoot.GetValue(this, "Document");
+            document.AssignedTo = this.EmployeeUserName;
+            document.AllowEditOnForm = this.AllowEditOnForm;
+            return ActivityExecutionStatus.Closed;
+        }
     }
 }
