@@ -1,6 +1,5 @@
 namespace MIBERA.Workflow.Activities {
     using System.Workflow.ComponentModel;
-    using MIBERA.Workflow.DocumentBase;
 
     public class AutoAssignActivity : Activity {
         public static DependencyProperty EmployeeUserNameProperty = DependencyProperty.Register("EmployeeUserName", typeof(string), typeof(AutoAssignActivity));
@@ -19,9 +18,7 @@ namespace MIBERA.Workflow.Activities {
         public bool AllowEditOnForm { get; set; }
 
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
-            IDocument document = (IDocument)WorkflowRoot.GetValue(this, "Document");
-            document.AssignedTo = this.EmployeeUserName;
-            document.AllowEditOnForm = this.AllowEditOnForm;
+            WorkflowRoot.Assign(this, this.EmployeeUserName, this.AllowEditOnForm);
             return ActivityExecutionStatus.Closed;
         }
     }

@@ -1,6 +1,5 @@
 namespace MIBERA.Workflow.Activities {
     using System.Workflow.ComponentModel;
-    using MIBERA.Workflow.DocumentBase;
 
     public class EmployeeActivity : Activity {
         public string UserName { get; set; }
@@ -12,9 +11,7 @@ namespace MIBERA.Workflow.Activities {
         public bool AllowEditOnForm { get; set; }
 
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
-            IDocument document = (IDocument)WorkflowRoot.GetValue(this, "Document");
-            document.AssignedTo = this.UserName;
-            document.AllowEditOnForm = this.AllowEditOnForm;
+            WorkflowRoot.Assign(this, this.UserName, this.AllowEditOnForm);
             return ActivityExecutionStatus.Closed;
         }
     }
