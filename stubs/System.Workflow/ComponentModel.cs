@@ -85,6 +85,15 @@ namespace System.Workflow.ComponentModel {
 
         public CompositeActivity Parent { get; internal set; }
 
+        /// <summary>
+        /// The root workflow of this activity.
+        /// </summary>
+        internal Activity Root {
+            get {
+                return this.Parent == null ? this : this.Parent.Root;
+            }
+        }
+
         protected internal virtual ActivityExecutionStatus Execute(ActivityExecutionContext executionContext) {
             return ActivityExecutionStatus.Closed;
         }
@@ -130,11 +139,7 @@ namespace System.Workflow.ComponentModel {
         public string Path { get; set; }
 
         public object GetRuntimeValue(Activity activity) {
-            Activity root = activity;
-            while (root.Parent != null) {
-                root = root.Parent;
-            }
-            Activity source = ActivityBind.Find(root, this.Name);
+            Activity source = ActivityBind.Find(activity.Root, this.Name);
             return source.GetType().GetProperty(this.Path).GetValue(source);
         }
 

@@ -13,10 +13,7 @@ namespace System.Workflow.Activities.Rules {
         public string ConditionName { get; set; }
 
         public override bool Evaluate(Activity activity, IServiceProvider provider) {
-            Activity root = activity;
-            while (root.Parent != null) {
-                root = root.Parent;
-            }
+            Activity root = activity.Root;
             XElement definitions;
             using (System.IO.Stream stream = root.GetType().Assembly.GetManifestResourceStream(root.GetType().FullName + ".rules")) {
                 definitions = XElement.Load(stream);
