@@ -264,6 +264,32 @@ namespace MIBERA {
         
         private AutoAssignActivity autoAssignActivity3;
         
+        private ListenActivity listenActivity8;
+        
+        private EventDrivenActivity eventDrivenActivity17;
+        
+        private EventDrivenActivity eventDrivenActivity18;
+        
+        private ApproveDocumentActivity approveDocumentActivity8;
+        
+        private DatabaseActivity databaseActivity25;
+        
+        private RejectDocumentActivity rejectDocumentActivity8;
+        
+        private IfElseActivity ifElseActivity10;
+        
+        private IfElseBranchActivity ifElseBranchActivity19;
+        
+        private DatabaseActivity databaseActivity26;
+        
+        private IfElseBranchActivity ifElseBranchActivity20;
+        
+        private DatabaseActivity databaseActivity27;
+        
+        private InitiatorActivity initiatorActivity9;
+        
+        private TerminateActivity terminateActivity8;
+        
         private ListenActivity listenActivity7;
         
         private EmployeeActivity employeeActivity8;
@@ -637,6 +663,27 @@ namespace MIBERA {
             System.Workflow.ComponentModel.ActivityBind activitybind49 = new System.Workflow.ComponentModel.ActivityBind();
             System.Workflow.ComponentModel.ActivityBind activitybind50 = new System.Workflow.ComponentModel.ActivityBind();
             System.Workflow.Activities.Rules.RuleConditionReference ruleconditionreference9 = new System.Workflow.Activities.Rules.RuleConditionReference();
+            MIBERA.Workflow.Data.ConnectionString connectionstring25 = new MIBERA.Workflow.Data.ConnectionString();
+            System.Workflow.ComponentModel.ActivityBind activitybind51 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.ActivityBind activitybind52 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding97 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding98 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding99 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding100 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            MIBERA.Workflow.Data.ConnectionString connectionstring26 = new MIBERA.Workflow.Data.ConnectionString();
+            System.Workflow.ComponentModel.ActivityBind activitybind53 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding101 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding102 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding103 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding104 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            MIBERA.Workflow.Data.ConnectionString connectionstring27 = new MIBERA.Workflow.Data.ConnectionString();
+            System.Workflow.ComponentModel.ActivityBind activitybind54 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.ActivityBind activitybind55 = new System.Workflow.ComponentModel.ActivityBind();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding105 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding106 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding107 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding108 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+            System.Workflow.Activities.Rules.RuleConditionReference ruleconditionreference10 = new System.Workflow.Activities.Rules.RuleConditionReference();
             MIBERA.Workflow.Activities.Parameter parameter1 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter2 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter3 = new MIBERA.Workflow.Activities.Parameter();
@@ -749,6 +796,19 @@ namespace MIBERA {
             this.listenActivity9 = new System.Workflow.Activities.ListenActivity();
             this.employeeActivity10 = new MIBERA.Workflow.Activities.EmployeeActivity();
             this.autoAssignActivity3 = new MIBERA.Workflow.Activities.AutoAssignActivity();
+            this.listenActivity8 = new System.Workflow.Activities.ListenActivity();
+            this.eventDrivenActivity17 = new System.Workflow.Activities.EventDrivenActivity();
+            this.eventDrivenActivity18 = new System.Workflow.Activities.EventDrivenActivity();
+            this.approveDocumentActivity8 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
+            this.databaseActivity25 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.rejectDocumentActivity8 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
+            this.ifElseActivity10 = new System.Workflow.Activities.IfElseActivity();
+            this.ifElseBranchActivity19 = new System.Workflow.Activities.IfElseBranchActivity();
+            this.databaseActivity26 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.ifElseBranchActivity20 = new System.Workflow.Activities.IfElseBranchActivity();
+            this.databaseActivity27 = new MIBERA.Workflow.Activities.DatabaseActivity();
+            this.initiatorActivity9 = new MIBERA.Workflow.Activities.InitiatorActivity();
+            this.terminateActivity8 = new System.Workflow.ComponentModel.TerminateActivity();
             this.listenActivity7 = new System.Workflow.Activities.ListenActivity();
             this.employeeActivity8 = new MIBERA.Workflow.Activities.EmployeeActivity();
             this.listenActivity6 = new System.Workflow.Activities.ListenActivity();
@@ -1965,6 +2025,153 @@ namespace MIBERA {
             activitybind49.Path = "ctrlProcurementsectionheadtbValue";
             this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
             // 
+            // databaseActivity26
+            // 
+            this.databaseActivity26.CommandText = "WFL_PURCHASE_ORDER_RESET";
+            connectionstring26.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=PASSWORD_PLACEHOLDER";
+            connectionstring26.DatasourceType = MIBERA.Workflow.Data.DataSourceType.SqlClient;
+            connectionstring26.Name = "";
+            this.databaseActivity26.ConnectionString = connectionstring26;
+            this.databaseActivity26.DataSet = null;
+            this.databaseActivity26.ExecuteDataset = true;
+            this.databaseActivity26.Name = "databaseActivity26";
+            activitybind53.Name = "MyWorkflow";
+            activitybind53.Path = "ctrlOrderNumberTBValue";
+            workflowparameterbinding101.ParameterName = "P_ID";
+            workflowparameterbinding101.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind53);
+            workflowparameterbinding102.ParameterName = "P_IS_APPROVED";
+            workflowparameterbinding102.Value = "4";
+            workflowparameterbinding103.ParameterName = "P_NOTE";
+            workflowparameterbinding103.Value = "null";
+            workflowparameterbinding104.ParameterName = "P_USERNAME";
+            workflowparameterbinding104.Value = "Procurement Section Head";
+            this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding101);
+            this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding102);
+            this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding103);
+            this.databaseActivity26.ParameterBindings.Add(workflowparameterbinding104);
+            this.databaseActivity26.RowsAffected = 0;
+            this.databaseActivity26.SourceTable = null;
+            // 
+            // databaseActivity27
+            // 
+            this.databaseActivity27.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
+            connectionstring27.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=PASSWORD_PLACEHOLDER";
+            connectionstring27.DatasourceType = MIBERA.Workflow.Data.DataSourceType.SqlClient;
+            connectionstring27.Name = "";
+            this.databaseActivity27.ConnectionString = connectionstring27;
+            this.databaseActivity27.DataSet = null;
+            this.databaseActivity27.ExecuteDataset = true;
+            this.databaseActivity27.Name = "databaseActivity27";
+            activitybind54.Name = "MyWorkflow";
+            activitybind54.Path = "ctrlOrderNumberTBValue";
+            workflowparameterbinding105.ParameterName = "P_ID";
+            workflowparameterbinding105.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind54);
+            workflowparameterbinding106.ParameterName = "P_IS_APPROVED";
+            workflowparameterbinding106.Value = "4";
+            workflowparameterbinding107.ParameterName = "P_NOTE";
+            workflowparameterbinding107.Value = "null";
+            activitybind55.Name = "autoAssignActivity3";
+            activitybind55.Path = "EmployeeUserName";
+            workflowparameterbinding108.ParameterName = "P_USERNAME";
+            workflowparameterbinding108.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind55);
+            this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding105);
+            this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding106);
+            this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding107);
+            this.databaseActivity27.ParameterBindings.Add(workflowparameterbinding108);
+            this.databaseActivity27.RowsAffected = 0;
+            this.databaseActivity27.SourceTable = null;
+            // 
+            // ifElseBranchActivity20
+            // 
+            this.ifElseBranchActivity20.Activities.Add(this.databaseActivity27);
+            this.ifElseBranchActivity20.Name = "ifElseBranchActivity20";
+            // 
+            // ifElseBranchActivity19
+            // 
+            this.ifElseBranchActivity19.Activities.Add(this.databaseActivity26);
+            ruleconditionreference10.ConditionName = "Reset";
+            this.ifElseBranchActivity19.Condition = ruleconditionreference10;
+            this.ifElseBranchActivity19.Name = "ifElseBranchActivity19";
+            // 
+            // terminateActivity8
+            // 
+            this.terminateActivity8.Name = "terminateActivity8";
+            // 
+            // initiatorActivity9
+            // 
+            this.initiatorActivity9.Name = "initiatorActivity9";
+            // 
+            // ifElseActivity10
+            // 
+            this.ifElseActivity10.Activities.Add(this.ifElseBranchActivity19);
+            this.ifElseActivity10.Activities.Add(this.ifElseBranchActivity20);
+            this.ifElseActivity10.Name = "ifElseActivity10";
+            // 
+            // rejectDocumentActivity8
+            // 
+            this.rejectDocumentActivity8.ActionTitle = "Reject";
+            this.rejectDocumentActivity8.Document = null;
+            this.rejectDocumentActivity8.EventName = "RaiseRejectDocumentWorkflowEvent";
+            this.rejectDocumentActivity8.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.rejectDocumentActivity8.Name = "rejectDocumentActivity8";
+            // 
+            // databaseActivity25
+            // 
+            this.databaseActivity25.CommandText = "WFL_PURCHASE_ORDER_UPDATE";
+            connectionstring25.ConnectionStringText = "Data Source=dbserver.example;Persist Security Info=True;User ID=erp;Password=PASSWORD_PLACEHOLDER";
+            connectionstring25.DatasourceType = MIBERA.Workflow.Data.DataSourceType.SqlClient;
+            connectionstring25.Name = "";
+            this.databaseActivity25.ConnectionString = connectionstring25;
+            this.databaseActivity25.DataSet = null;
+            this.databaseActivity25.ExecuteDataset = true;
+            this.databaseActivity25.Name = "databaseActivity25";
+            activitybind51.Name = "MyWorkflow";
+            activitybind51.Path = "ctrlOrderNumberTBValue";
+            workflowparameterbinding97.ParameterName = "P_ID";
+            workflowparameterbinding97.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind51);
+            workflowparameterbinding98.ParameterName = "P_IS_APPROVED";
+            workflowparameterbinding98.Value = "1";
+            workflowparameterbinding99.ParameterName = "P_NOTE";
+            workflowparameterbinding99.Value = "null";
+            activitybind52.Name = "autoAssignActivity3";
+            activitybind52.Path = "EmployeeUserName";
+            workflowparameterbinding100.ParameterName = "P_USERNAME";
+            workflowparameterbinding100.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, activitybind52);
+            this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding97);
+            this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding98);
+            this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding99);
+            this.databaseActivity25.ParameterBindings.Add(workflowparameterbinding100);
+            this.databaseActivity25.RowsAffected = 0;
+            this.databaseActivity25.SourceTable = null;
+            // 
+            // approveDocumentActivity8
+            // 
+            this.approveDocumentActivity8.ActionTitle = "Approve";
+            this.approveDocumentActivity8.Document = null;
+            this.approveDocumentActivity8.EventName = "RaiseApproveDocumentWorkflowEvent";
+            this.approveDocumentActivity8.InterfaceType = typeof(MIBERA.Workflow.DocumentBase.IDocumentService);
+            this.approveDocumentActivity8.Name = "approveDocumentActivity8";
+            // 
+            // eventDrivenActivity18
+            // 
+            this.eventDrivenActivity18.Activities.Add(this.rejectDocumentActivity8);
+            this.eventDrivenActivity18.Activities.Add(this.ifElseActivity10);
+            this.eventDrivenActivity18.Activities.Add(this.initiatorActivity9);
+            this.eventDrivenActivity18.Activities.Add(this.terminateActivity8);
+            this.eventDrivenActivity18.Name = "eventDrivenActivity18";
+            // 
+            // eventDrivenActivity17
+            // 
+            this.eventDrivenActivity17.Activities.Add(this.approveDocumentActivity8);
+            this.eventDrivenActivity17.Activities.Add(this.databaseActivity25);
+            this.eventDrivenActivity17.Name = "eventDrivenActivity17";
+            // 
+            // listenActivity8
+            // 
+            this.listenActivity8.Activities.Add(this.eventDrivenActivity17);
+            this.listenActivity8.Activities.Add(this.eventDrivenActivity18);
+            this.listenActivity8.Name = "listenActivity8";
+            // 
             // listenActivity7
             // 
             this.listenActivity7.Activities.Add(this.eventDrivenActivity15);
@@ -2054,6 +2261,7 @@ namespace MIBERA {
             this.ifElseBranchActivity1.Activities.Add(this.employeeActivity8);
             this.ifElseBranchActivity1.Activities.Add(this.listenActivity7);
             this.ifElseBranchActivity1.Activities.Add(this.autoAssignActivity3);
+            this.ifElseBranchActivity1.Activities.Add(this.listenActivity8);
             this.ifElseBranchActivity1.Activities.Add(this.employeeActivity10);
             this.ifElseBranchActivity1.Activities.Add(this.listenActivity9);
             ruleconditionreference9.ConditionName = "offer value preparer approval";

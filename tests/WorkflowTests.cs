@@ -35,17 +35,18 @@ namespace MIBERA.Tests {
         [Fact]
         public void LongChainApprovedToTheEnd() {
             string id = WorkflowTests.NewOrder();
-            string[] lines = WorkflowTests.Run("approve\napprove\napprove\napprove\napprove\napprove\n", id, "ctrlOfferValue=250000", "ctrlProcurementsectionheadtbValue=SHEAD");
+            string[] lines = WorkflowTests.Run("approve\napprove\napprove\napprove\napprove\napprove\napprove\n", id, "ctrlOfferValue=250000", "ctrlProcurementsectionheadtbValue=SHEAD");
             Assert.Equal(new[] {
                 "Assigned to SHEAD (may edit the form: True)",
                 "Assigned to ABROOK (may edit the form: True)",
                 "Assigned to DELLERY (may edit the form: False)",
                 "Assigned to CDUNMORE (may edit the form: False)",
                 "Assigned to BCARROW (may edit the form: False)",
+                "Assigned to SHEAD (may edit the form: False)",
                 "Assigned to ABROOK (may edit the form: False)",
                 "Completed",
                 "Assigned to JSMITH (may edit the form: False)" }, lines);
-            Assert.Equal(new[] { "1|SHEAD", "2|ABROOK", "2|DELLERY", "3|CDUNMORE", "2|BCARROW", "2|ABROOK" }, WorkflowTests.Rows(WorkflowTests.Trail, id));
+            Assert.Equal(new[] { "1|SHEAD", "2|ABROOK", "2|DELLERY", "3|CDUNMORE", "2|BCARROW", "1|SHEAD", "2|ABROOK" }, WorkflowTests.Rows(WorkflowTests.Trail, id));
         }
 
         [Fact]
