@@ -1396,7 +1396,7 @@ namespace MIBERA {
             this.autoAssignActivity4.AllowEditOnForm = true;
             this.autoAssignActivity4.ManagerUserName = null;
             this.autoAssignActivity4.Name = "autoAssignActivity4";
-            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind31)));
+            this.autoAssignActivity4.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind31);
             // 
             // ifElseActivity3
             // 
@@ -2002,7 +2002,7 @@ namespace MIBERA {
             this.autoAssignActivity2.Name = "autoAssignActivity2";
             activitybind48.Name = "MyWorkflow";
             activitybind48.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind48)));
+            this.autoAssignActivity2.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind48);
             // 
             // listenActivity9
             // 
@@ -2023,7 +2023,7 @@ namespace MIBERA {
             this.autoAssignActivity3.Name = "autoAssignActivity3";
             activitybind49.Name = "MyWorkflow";
             activitybind49.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind49)));
+            this.autoAssignActivity3.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind49);
             // 
             // databaseActivity26
             // 
@@ -2238,7 +2238,7 @@ namespace MIBERA {
             this.autoAssignActivity1.Name = "autoAssignActivity1";
             activitybind50.Name = "MyWorkflow";
             activitybind50.Path = "ctrlProcurementsectionheadtbValue";
-            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind50)));
+            this.autoAssignActivity1.SetBinding(MIBERA.Workflow.Activities.AutoAssignActivity.EmployeeUserNameProperty, activitybind50);
             // 
             // ifElseBranchActivity2
             // 
