@@ -7,8 +7,8 @@ namespace MIBERA.Tests {
     using Xunit;
 
     /// <summary>
-    /// Each job run from the example host, on the database that the README's test command starts; each test routes
-    /// an order of its own.
+    /// Each path through the workflow run from the example host, on the database that the README's test command
+    /// starts; each test routes an order of its own.
     /// </summary>
     public class WorkflowTests {
         private const string Order = "SELECT is_approved || '|' || username FROM purchase_order WHERE id = @id";
